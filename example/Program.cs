@@ -23,7 +23,10 @@ namespace IXROVIK_EXAMPLE
             LOCALES.SETUP.TEMP_UNIT = args.Length > 1 ? args[1] : null;
             LOCALES.SETUP.DELIMITER = args.Length > 2 ? args[2] : null;
 
-            new ConfigDlg().ShowDialog();
+            using (ConfigDlg dlg = new ConfigDlg())
+            {
+                dlg.ShowDialog();
+            }
 
             Console.WriteLine(LOCALES.SETUP.PRESS_UNIT + " " + LOCALES.SETUP.TEMP_UNIT + " " + LOCALES.SETUP.DELIMITER);
 

@@ -325,6 +325,11 @@ namespace IXROVIK
         protected override void Dispose(bool disposing)
         {
             this.Hide();
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         #endregion

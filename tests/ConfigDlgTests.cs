@@ -61,6 +61,10 @@ namespace IXROVIK.Tests
             };
 
             Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+
+            // the owner disposes the closed dialog: its window and parts are released
+            dlg.Dispose();
+            Assert.True(dlg.IsDisposed);
         }
 
 
